@@ -1,0 +1,8 @@
+namespace MideZa
+{
+    public enum EnumMemoryType
+    {
+        WORD,
+        DWORD
+    }
+}
