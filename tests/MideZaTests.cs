@@ -73,10 +73,15 @@ public class MideZaTests
         FormMain.myProtocol.Close();
         FormMain form = new FormMain();
         form.Show();
+        // View Memory before the port is open: the model is not known yet.
+        Find<Button>(form, "buttonViewMemory").PerformClick();
         Find<Button>(form, "buttonOpen").PerformClick();
         Assert.True(FormMain.IsPortReady());
         ListView log = Find<ListView>(form, "listView1");
         Assert.Equal("Port opened.", log.Items[0].SubItems[1].Text);
+        WaitFor(() => ThreadComm.eModel == EnumModel.DIO32R_REV0);
+        Find<Button>(form, "buttonViewMemory").PerformClick();
+        Assert.Equal("AI-0", Private(Find<Panel>(form, "panelView").Controls[0], "GetInfoString", 0, 2));
 
         FormMain.myProtocol.WriteBlock(1, 3, 0, 1, "WD", new uint[] { 123456 });
         Find<NumericUpDown>(form, "numericUpDownTableNo").Value = 3;

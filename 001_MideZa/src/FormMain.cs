@@ -11,7 +11,7 @@ namespace MideZa
         public static ThreadComm threadComm = new ThreadComm();
 
         /// <summary>
-        /// Created on the first View Memory click and shown inside this window.
+        /// Made anew on each View Memory click and shown inside this window.
         /// </summary>
         private FormViewMemory formViewMemory = null;
 
@@ -64,17 +64,22 @@ namespace MideZa
 
         private void buttonViewMemory_Click(object sender, EventArgs e)
         {
-            if (formViewMemory == null)
+            // A new view on each click, so that its labels follow the model known by now.
+            threadComm.PauseBasicComm(true);
+            if (formViewMemory != null)
             {
-                formViewMemory = new FormViewMemory();
-                formViewMemory.TopLevel = false;
-                formViewMemory.FormBorderStyle = FormBorderStyle.None;
-                formViewMemory.Dock = DockStyle.Fill;
-                panelView.Controls.Add(formViewMemory);
-                formViewMemory.Show();
+                formViewMemory.OnClose();
+                formViewMemory.Close();
             }
+            formViewMemory = new FormViewMemory();
+            formViewMemory.TopLevel = false;
+            formViewMemory.FormBorderStyle = FormBorderStyle.None;
+            formViewMemory.Dock = DockStyle.Fill;
+            panelView.Controls.Add(formViewMemory);
+            formViewMemory.Show();
             formViewMemory.SetTableNo(ConvertTool.ToInt32(numericUpDownTableNo.Value),
                 (EnumMemoryType)comboBoxMemoryType.SelectedIndex);
+            threadComm.PauseBasicComm(false);
         }
     }
 }
