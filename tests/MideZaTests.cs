@@ -231,6 +231,13 @@ public class MideZaTests
         ThreadComm.procViewMemory();
         Assert.Equal(new uint[] { 7, 0xFFFFFFFF, 9 }, new[] { memory[0], memory[1], memory[2] });
 
+        // Scrolled far below the last read, the next polls read the rows now on screen.
+        FormMain.myProtocol.WriteBlock(1, 3, 60000, 1, "WD", new uint[] { 42 });
+        Find<VScrollBar>(view, "vScrollBar1").Value = 60000;
+        ThreadComm.procViewMemory();
+        ThreadComm.procViewMemory();
+        Assert.Equal(42u, memory[60000]);
+
         view.OnClose();
         Assert.Null(ThreadComm.procViewMemory);
         view.Close();

@@ -343,10 +343,11 @@ namespace MideZa
             }
 
             nCommReadPos += nReadCnt;
-            if (nCommReadPos >= vScrollBar1.Value + nclientheight) nCommReadPos = vScrollBar1.Value;
+            if (nCommReadPos < vScrollBar1.Value || nCommReadPos >= vScrollBar1.Value + nclientheight) nCommReadPos = vScrollBar1.Value;
             // Wraps at 65535, one below the buffer length of 65536, so slot 65535 is never the
             // start of a read. The line above restarts polling at the top of the visible window
-            // once a pass has covered it, so only rows on screen are refreshed.
+            // once a pass has covered it or the view has scrolled away, so only rows on screen
+            // are refreshed.
             nCommReadPos %= 65535;
         }
 
