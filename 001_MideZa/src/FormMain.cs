@@ -60,6 +60,7 @@ namespace MideZa
         {
             FormControllerSettings dlg = new FormControllerSettings();
             dlg.ShowDialog();
+            dlg.Dispose();
         }
 
         private void buttonViewMemory_Click(object sender, EventArgs e)

@@ -272,7 +272,8 @@ namespace MideZa
         protected override void OnPaintBackground(PaintEventArgs e)
         {
             Graphics g = e.Graphics;
-            g.FillRectangle(new SolidBrush(Color.FromArgb(0, 80, 80)), this.ClientRectangle);
+            using (SolidBrush brush = new SolidBrush(Color.FromArgb(0, 80, 80)))
+                g.FillRectangle(brush, this.ClientRectangle);
         }
         /// <summary>
         /// Repaints from the latest polled values. The timer is paused during Invalidate so ticks
@@ -370,6 +371,7 @@ namespace MideZa
                 dlg.nValue = memory[nMovePosY];
                 dlg.nAddress = nMovePosY;
                 dlg.ShowDialog();
+                dlg.Dispose();
             }
             else if (nMovePosX == 17)
             {
@@ -380,6 +382,7 @@ namespace MideZa
                 dlg.nAddress = nMovePosY;
                 dlg.bHex = true;
                 dlg.ShowDialog();
+                dlg.Dispose();
             }
             else if (nMovePosX >= 0 && nMovePosX <= 15)
             {
@@ -391,6 +394,7 @@ namespace MideZa
                 // against that bit and not against the column index.
                 dlg.Value =(memory[nMovePosY] & Tools.WORD_MASK[dlg.nBitPos]) == 0 ? 0 : 1;
                 dlg.ShowDialog();
+                dlg.Dispose();
             }
         }
         private void FormViewMemory_MouseDoubleClick(object sender, MouseEventArgs e)
