@@ -234,11 +234,12 @@ namespace MideZa
             b[2] = ConvertTool.ToByte(textBoxIP2.Text);
             b[3] = ConvertTool.ToByte(textBoxIP3.Text);
             FormMain.threadComm.PauseBasicComm(true);
-            FormMain.myProtocol.SystemSetConfiguration(nStation, 1, 4, b);
+            EnumProtocolReturnCode er = FormMain.myProtocol.SystemSetConfiguration(nStation, 1, 4, b);
             FormMain.threadComm.PauseBasicComm(false);
-            // Address, mask, gateway, port, MAC, serial and protocol writes mark the controller
-            // for a reset when the dialog closes.
-            bResetNeeded = true;
+            // Address, mask, gateway, port, MAC, serial and protocol writes that succeed mark the
+            // controller for a reset when the dialog closes. A failed write is reported instead.
+            if (er == EnumProtocolReturnCode.NONE) bResetNeeded = true;
+            else MessageBox.Show(er.ToString(), "Write failed.", MessageBoxButtons.OK, MessageBoxIcon.Error);
         }
 
         private void buttonSetSubnet_Click(object sender, EventArgs e)
@@ -251,9 +252,10 @@ namespace MideZa
             b[2] = ConvertTool.ToByte(textBoxMask2.Text);
             b[3] = ConvertTool.ToByte(textBoxMask3.Text);
             FormMain.threadComm.PauseBasicComm(true);
-            FormMain.myProtocol.SystemSetConfiguration(nStation, 2, 4, b);
+            EnumProtocolReturnCode er = FormMain.myProtocol.SystemSetConfiguration(nStation, 2, 4, b);
             FormMain.threadComm.PauseBasicComm(false);
-            bResetNeeded = true;
+            if (er == EnumProtocolReturnCode.NONE) bResetNeeded = true;
+            else MessageBox.Show(er.ToString(), "Write failed.", MessageBoxButtons.OK, MessageBoxIcon.Error);
         }
 
         private void buttonSetGateway_Click(object sender, EventArgs e)
@@ -266,9 +268,10 @@ namespace MideZa
             b[2] = ConvertTool.ToByte(textBoxGateway2.Text);
             b[3] = ConvertTool.ToByte(textBoxGateway3.Text);
             FormMain.threadComm.PauseBasicComm(true);
-            FormMain.myProtocol.SystemSetConfiguration(nStation, 3, 4, b);
+            EnumProtocolReturnCode er = FormMain.myProtocol.SystemSetConfiguration(nStation, 3, 4, b);
             FormMain.threadComm.PauseBasicComm(false);
-            bResetNeeded = true;
+            if (er == EnumProtocolReturnCode.NONE) bResetNeeded = true;
+            else MessageBox.Show(er.ToString(), "Write failed.", MessageBoxButtons.OK, MessageBoxIcon.Error);
         }
 
         private void buttonSetPort_Click(object sender, EventArgs e)
@@ -282,9 +285,10 @@ namespace MideZa
             b[0] = (byte)(x / 256);
             b[1] = (byte)(x % 256);
             FormMain.threadComm.PauseBasicComm(true);
-            FormMain.myProtocol.SystemSetConfiguration(nStation, 4, 2, b);
+            EnumProtocolReturnCode er = FormMain.myProtocol.SystemSetConfiguration(nStation, 4, 2, b);
             FormMain.threadComm.PauseBasicComm(false);
-            bResetNeeded = true;
+            if (er == EnumProtocolReturnCode.NONE) bResetNeeded = true;
+            else MessageBox.Show(er.ToString(), "Write failed.", MessageBoxButtons.OK, MessageBoxIcon.Error);
         }
 
         private void buttonSetMac_Click(object sender, EventArgs e)
@@ -306,9 +310,10 @@ namespace MideZa
             c.Set(textBoxMac5.Text);
             c.GetHexBYTE(ref b[5]);
             FormMain.threadComm.PauseBasicComm(true);
-            FormMain.myProtocol.SystemSetConfiguration(nStation, 5, 6, b);
+            EnumProtocolReturnCode er = FormMain.myProtocol.SystemSetConfiguration(nStation, 5, 6, b);
             FormMain.threadComm.PauseBasicComm(false);
-            bResetNeeded = true;
+            if (er == EnumProtocolReturnCode.NONE) bResetNeeded = true;
+            else MessageBox.Show(er.ToString(), "Write failed.", MessageBoxButtons.OK, MessageBoxIcon.Error);
         }
 
         private void buttonSetStation_Click(object sender, EventArgs e)
@@ -320,8 +325,9 @@ namespace MideZa
             FormMain.threadComm.PauseBasicComm(true);
             // The station write does not set bResetNeeded, so it alone never triggers the reset
             // prompt.
-            FormMain.myProtocol.SystemSetConfiguration(nStation, 10, 1, b);
+            EnumProtocolReturnCode er = FormMain.myProtocol.SystemSetConfiguration(nStation, 10, 1, b);
             FormMain.threadComm.PauseBasicComm(false);
+            if (er != EnumProtocolReturnCode.NONE) MessageBox.Show(er.ToString(), "Write failed.", MessageBoxButtons.OK, MessageBoxIcon.Error);
         }
 
         private void buttonSetSerial0_Click(object sender, EventArgs e)
@@ -342,9 +348,10 @@ namespace MideZa
             // The serial record is 8 bytes long, and the last byte is always sent as 0.
             b[7] = 0;
             FormMain.threadComm.PauseBasicComm(true);
-            FormMain.myProtocol.SystemSetConfiguration(nStation, 11, 8, b);
+            EnumProtocolReturnCode er = FormMain.myProtocol.SystemSetConfiguration(nStation, 11, 8, b);
             FormMain.threadComm.PauseBasicComm(false);
-            bResetNeeded = true;
+            if (er == EnumProtocolReturnCode.NONE) bResetNeeded = true;
+            else MessageBox.Show(er.ToString(), "Write failed.", MessageBoxButtons.OK, MessageBoxIcon.Error);
         }
 
         private void buttonEthernetProtocol_Click(object sender, EventArgs e)
@@ -357,9 +364,10 @@ namespace MideZa
             b[0] = (byte)(x / 256);
             b[1] = (byte)(x % 256);
             FormMain.threadComm.PauseBasicComm(true);
-            FormMain.myProtocol.SystemSetConfiguration(nStation, 6, 2, b);
+            EnumProtocolReturnCode er = FormMain.myProtocol.SystemSetConfiguration(nStation, 6, 2, b);
             FormMain.threadComm.PauseBasicComm(false);
-            bResetNeeded = true;
+            if (er == EnumProtocolReturnCode.NONE) bResetNeeded = true;
+            else MessageBox.Show(er.ToString(), "Write failed.", MessageBoxButtons.OK, MessageBoxIcon.Error);
         }
 
         private void buttonSerialProtocol_Click(object sender, EventArgs e)
@@ -371,9 +379,10 @@ namespace MideZa
             b[0] = (byte)(x / 256);
             b[1] = (byte)(x % 256);
             FormMain.threadComm.PauseBasicComm(true);
-            FormMain.myProtocol.SystemSetConfiguration(nStation, 12, 2, b);
+            EnumProtocolReturnCode er = FormMain.myProtocol.SystemSetConfiguration(nStation, 12, 2, b);
             FormMain.threadComm.PauseBasicComm(false);
-            bResetNeeded = true;
+            if (er == EnumProtocolReturnCode.NONE) bResetNeeded = true;
+            else MessageBox.Show(er.ToString(), "Write failed.", MessageBoxButtons.OK, MessageBoxIcon.Error);
         }
 
         /// <summary>
@@ -482,8 +491,9 @@ namespace MideZa
 
             FormMain.threadComm.PauseBasicComm(true);
             // The block list write does not set bResetNeeded either.
-            FormMain.myProtocol.SystemSetConfiguration(nStation, 7, i, b);
+            EnumProtocolReturnCode er = FormMain.myProtocol.SystemSetConfiguration(nStation, 7, i, b);
             FormMain.threadComm.PauseBasicComm(false);
+            if (er != EnumProtocolReturnCode.NONE) MessageBox.Show(er.ToString(), "Write failed.", MessageBoxButtons.OK, MessageBoxIcon.Error);
         }
 
         private void comboBoxBlockMode_SelectedIndexChanged(object sender, EventArgs e)
