@@ -833,7 +833,7 @@ namespace MideZa
             this.Name = "FormControllerSettings";
             this.ShowInTaskbar = false;
             this.Text = "Controller Settings";
-            this.Load += new System.EventHandler(this.FormServerSettings_Load);
+            this.Load += new System.EventHandler(this.FormControllerSettings_Load);
             this.FormClosed += new System.Windows.Forms.FormClosedEventHandler(this.FormControllerSettings_FormClosed);
             ((System.ComponentModel.ISupportInitialize)(this.numericUpDownEthernetProtocol)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.numericUpDownSerialProtocol)).EndInit();

@@ -47,7 +47,7 @@ namespace MideZa
             InitializeComponent();
         }
 
-        private void FormServerSettings_Load(object sender, EventArgs e)
+        private void FormControllerSettings_Load(object sender, EventArgs e)
         {
             // Basic polling is paused so these configuration requests do not interleave with it.
             // It is resumed once all reads are done. Each item is read independently, and an item
@@ -184,7 +184,7 @@ namespace MideZa
         /// second shows "All IP" or the range a.b.c.d~e. The second column stays empty when the
         /// mode is 0.
         /// </summary>
-        void UpdataBlockItem(ETHERNET_BLOCK eb, ListViewItem lvi)
+        void UpdateBlockItem(ETHERNET_BLOCK eb, ListViewItem lvi)
         {
             string s = "";
             if (eb.block_mode == 1) s = "Allow";
@@ -217,7 +217,7 @@ namespace MideZa
                 lvi = new ListViewItem("");
                 lvi.SubItems.Add("");
 
-                UpdataBlockItem(eb, lvi);
+                UpdateBlockItem(eb, lvi);
 
                 listViewBlock.Items.Add(lvi);
             }
@@ -445,7 +445,7 @@ namespace MideZa
             eb.ip3 = ConvertTool.ToByte(textBoxBlockIP3.Text);
             eb.ip3_to = ConvertTool.ToByte(textBoxBlockIP3To.Text);
 
-            UpdataBlockItem(eb, lvi);
+            UpdateBlockItem(eb, lvi);
         }
 
         void MemoryToDialog_Block()
