@@ -56,7 +56,7 @@ namespace MideZa
             // ReturnData belongs to the shared protocol object and is replaced by every request.
             // Each block therefore casts it right after its own call.
             EnumProtocolReturnCode er = FormMain.myProtocol.SystemGetConfiguration(nStation, 1);
-            if (er == 0 && FormMain.myProtocol.ReturnData != null)
+            if (er == EnumProtocolReturnCode.NONE && FormMain.myProtocol.ReturnData != null)
             {
                 byte[] b = (byte[])FormMain.myProtocol.ReturnData;
                 textBoxIP0.Text = b[0].ToString();
@@ -66,7 +66,7 @@ namespace MideZa
             }
 
             er = FormMain.myProtocol.SystemGetConfiguration(nStation, 2);
-            if (er == 0 && FormMain.myProtocol.ReturnData != null)
+            if (er == EnumProtocolReturnCode.NONE && FormMain.myProtocol.ReturnData != null)
             {
                 byte[] b = (byte[])FormMain.myProtocol.ReturnData;
                 textBoxMask0.Text = b[0].ToString();
@@ -77,7 +77,7 @@ namespace MideZa
             }
 
             er = FormMain.myProtocol.SystemGetConfiguration(nStation, 3);
-            if (er == 0 && FormMain.myProtocol.ReturnData != null)
+            if (er == EnumProtocolReturnCode.NONE && FormMain.myProtocol.ReturnData != null)
             {
                 byte[] b = (byte[])FormMain.myProtocol.ReturnData;
                 textBoxGateway0.Text = b[0].ToString();
@@ -88,7 +88,7 @@ namespace MideZa
             }
 
             er = FormMain.myProtocol.SystemGetConfiguration(nStation, 4);
-            if (er == 0 && FormMain.myProtocol.ReturnData != null)
+            if (er == EnumProtocolReturnCode.NONE && FormMain.myProtocol.ReturnData != null)
             {
                 byte[] b = (byte[])FormMain.myProtocol.ReturnData;
                 // The port is 2 bytes, high byte first. For example, bytes 1 and 246 give 1 * 256
@@ -97,7 +97,7 @@ namespace MideZa
             }
 
             er = FormMain.myProtocol.SystemGetConfiguration(nStation, 5);
-            if (er == 0 && FormMain.myProtocol.ReturnData != null)
+            if (er == EnumProtocolReturnCode.NONE && FormMain.myProtocol.ReturnData != null)
             {
                 byte[] b = (byte[])FormMain.myProtocol.ReturnData;
                 // MAC bytes are shown as two-digit uppercase hex, for example 10 shows as "0A".
@@ -111,7 +111,7 @@ namespace MideZa
             }
 
             er = FormMain.myProtocol.SystemGetConfiguration(nStation, 6);
-            if (er == 0 && FormMain.myProtocol.ReturnData != null)
+            if (er == EnumProtocolReturnCode.NONE && FormMain.myProtocol.ReturnData != null)
             {
                 byte[] b = (byte[])FormMain.myProtocol.ReturnData;
                 // The protocol number is 2 bytes, high byte first. Assigning a value outside the
@@ -120,7 +120,7 @@ namespace MideZa
             }
 
             er = FormMain.myProtocol.SystemGetConfiguration(nStation, 7);
-            if (er == 0 && FormMain.myProtocol.ReturnData != null)
+            if (er == EnumProtocolReturnCode.NONE && FormMain.myProtocol.ReturnData != null)
             {
                 byte[] b = (byte[])FormMain.myProtocol.ReturnData;
                 // The reply starts with a 2-byte big-endian record count, followed by 8 bytes per
@@ -144,14 +144,14 @@ namespace MideZa
             }
 
             er = FormMain.myProtocol.SystemGetConfiguration(nStation, 10);
-            if (er == 0 && FormMain.myProtocol.ReturnData != null)
+            if (er == EnumProtocolReturnCode.NONE && FormMain.myProtocol.ReturnData != null)
             {
                 byte[] b = (byte[])FormMain.myProtocol.ReturnData;
                 textBoxStation.Text = b[0].ToString();
             }
 
             er = FormMain.myProtocol.SystemGetConfiguration(nStation, 11);
-            if (er == 0 && FormMain.myProtocol.ReturnData != null)
+            if (er == EnumProtocolReturnCode.NONE && FormMain.myProtocol.ReturnData != null)
             {
                 byte[] b = (byte[])FormMain.myProtocol.ReturnData;
                 // The baud rate is 4 bytes, most significant first. For example, 0, 1, 194, 0 give
@@ -164,7 +164,7 @@ namespace MideZa
             }
 
             er = FormMain.myProtocol.SystemGetConfiguration(nStation, 12);
-            if (er == 0 && FormMain.myProtocol.ReturnData != null)
+            if (er == EnumProtocolReturnCode.NONE && FormMain.myProtocol.ReturnData != null)
             {
                 byte[] b = (byte[])FormMain.myProtocol.ReturnData;
                 numericUpDownSerialProtocol.Value = b[0] * 256 + b[1];
@@ -554,7 +554,7 @@ namespace MideZa
             string s;
             if (bResetNeeded)
             {
-                s = string.Format("You must reset the Controller to apply configuration.\n\nReset the Controller?");
+                s = "You must reset the Controller to apply configuration.\n\nReset the Controller?";
 
                 if (MessageBox.Show(s, "Configuration changed.", MessageBoxButtons.YesNo, MessageBoxIcon.Warning) == DialogResult.Yes)
                 {
