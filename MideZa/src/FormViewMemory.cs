@@ -164,37 +164,33 @@ namespace MideZa
             for (y = 0; y < this.ClientRectangle.Height && pos < nMaxBuf; pos++, y += cyChar)
             {
                 x = 0;
-                string string1 = string.Format("{0:000}", pos);
-                g.DrawString(string1, this.Font, Brushes.White, x, y + margin);
+                g.DrawString(string.Format("{0:000}", pos), this.Font, Brushes.White, x, y + margin);
                 x += cxChar * 6;
-                string string2 = memory[pos].ToString();
-                g.DrawString(string2, this.Font, Brushes.Yellow, x, y + margin);
+                g.DrawString(memory[pos].ToString(), this.Font, Brushes.Yellow, x, y + margin);
                 if (nMovePosX == 16 && nMovePosY == pos)
                     g.DrawRectangle(Pens.White, x - 1, y, 5 * cxChar, cyChar);
                 x += cxChar * 6;
-                string string3 = string.Format("{0:X04}", memory[pos]);
-                g.DrawString(string3, this.Font, Brushes.Cyan, x, y + margin);
+                g.DrawString(string.Format("{0:X04}", memory[pos]), this.Font, Brushes.Cyan, x, y + margin);
                 if (nMovePosX == 17 && nMovePosY == pos)
                     g.DrawRectangle(Pens.White, x - 1, y, 4 * cxChar, cyChar);
                 x += cxChar * 5;
                 for (int j = 0; j < 16; j++)
                 {
-                    string string4 = string.Format("{0:X}", 15 - j);
+                    string strBit = string.Format("{0:X}", 15 - j);
                     if ((memory[pos] & Tools.WORD_MASK[15 - j]) != 0)
                     {
-                        g.DrawString(string4, this.Font, Brushes.Red, x + cxChar * j, y + margin);
+                        g.DrawString(strBit, this.Font, Brushes.Red, x + cxChar * j, y + margin);
                     }
                     else
                     {
-                        g.DrawString(string4, this.Font, Brushes.Gray, x + cxChar * j, y + margin);
+                        g.DrawString(strBit, this.Font, Brushes.Gray, x + cxChar * j, y + margin);
                     }
                     if (nMovePosX == j && nMovePosY == pos)
                         g.DrawRectangle(Pens.White, x + cxChar * j, y, cxChar+1, cyChar);
                 }
                 x += cxChar * 17;
                 {
-                    string string5 = GetInfoString(nTableNo, pos);
-                    g.DrawString(string5, this.Font, Brushes.DarkGray, x, y + margin);
+                    g.DrawString(GetInfoString(nTableNo, pos), this.Font, Brushes.DarkGray, x, y + margin);
                 }
             }
         }
@@ -213,33 +209,29 @@ namespace MideZa
             for (y = 0; y < this.ClientRectangle.Height && pos < nMaxBuf; pos++, y += cyChar)
             {
                 x = 0;
-                string string1 = string.Format("{0:000}", pos);
-                g.DrawString(string1, this.Font, Brushes.White, x, y + margin);
+                g.DrawString(string.Format("{0:000}", pos), this.Font, Brushes.White, x, y + margin);
                 x += cxChar * 6;
-                string string2 = memory[pos].ToString();
-                g.DrawString(string2, this.Font, Brushes.Yellow, x, y + margin);
+                g.DrawString(memory[pos].ToString(), this.Font, Brushes.Yellow, x, y + margin);
                 if (nMovePosX == 16 && nMovePosY == pos)
                     g.DrawRectangle(Pens.White, x - 1, y, 10 * cxChar, cyChar);
                 x += cxChar * 11;
-                string string3 = string.Format("{0:X08}", memory[pos]);
-                g.DrawString(string3, this.Font, Brushes.Cyan, x, y + margin);
+                g.DrawString(string.Format("{0:X08}", memory[pos]), this.Font, Brushes.Cyan, x, y + margin);
                 if (nMovePosX == 17 && nMovePosY == pos)
                     g.DrawRectangle(Pens.White, x - 1, y, 8 * cxChar, cyChar);
                 x += cxChar * 9;
                 {
-                    string string5 = GetInfoString(nTableNo, pos);
-                    g.DrawString(string5, this.Font, Brushes.DarkGray, x, y + margin);
+                    g.DrawString(GetInfoString(nTableNo, pos), this.Font, Brushes.DarkGray, x, y + margin);
                 }
             }
         }
         private void AddInfo(int table_no, EnumMemoryType memory_type, int pos, string info)
         {
-            InfoStringItem item1 = new InfoStringItem();
-            item1.table_no = table_no;
-            item1.memory_type = memory_type;
-            item1.pos = pos;
-            item1.info = info;
-            arrayInfo.Add(item1);
+            InfoStringItem item = new InfoStringItem();
+            item.table_no = table_no;
+            item.memory_type = memory_type;
+            item.pos = pos;
+            item.info = info;
+            arrayInfo.Add(item);
         }
         private string GetInfoString(int table_no, int pos)
         {
@@ -291,14 +283,14 @@ namespace MideZa
             // The memory type is copied once so that the read command and the expected return type
             // stay matched for this whole poll, even if SetTableNo changes the type partway
             // through.
-            EnumMemoryType temp = eMemoryType; // ui char 들을 읽는 도중에는 바꾸지 않음.
+            EnumMemoryType eReadType = eMemoryType; // ui char 들을 읽는 도중에는 바꾸지 않음.
             // Visible row count, rounded up so a partly shown last row is still read. With cyChar
             // 17 and a client height of 414, that gives (414+16)/17 = 25 rows.
-            int nclientheight = (this.ClientRectangle.Height + cyChar - 1) / cyChar;
+            int nVisibleRows = (this.ClientRectangle.Height + cyChar - 1) / cyChar;
             int nReadCnt = 50;
             // At most 50 registers are read per call, and never more than fit on screen.
-            if (nReadCnt > nclientheight) nReadCnt = nclientheight;
-            if (temp == EnumMemoryType.DWORD)
+            if (nReadCnt > nVisibleRows) nReadCnt = nVisibleRows;
+            if (eReadType == EnumMemoryType.DWORD)
             {
                 ret = FormMain.myProtocol.ReadBlock(Config.nStation, nTableNo, nCommReadPos, nReadCnt, "RD");
                 if (ret == Ats.Comm.EnumProtocolReturnCode.NONE && FormMain.myProtocol.ReturnData != null)
@@ -344,7 +336,7 @@ namespace MideZa
             }
 
             nCommReadPos += nReadCnt;
-            if (nCommReadPos < vScrollBar1.Value || nCommReadPos >= vScrollBar1.Value + nclientheight) nCommReadPos = vScrollBar1.Value;
+            if (nCommReadPos < vScrollBar1.Value || nCommReadPos >= vScrollBar1.Value + nVisibleRows) nCommReadPos = vScrollBar1.Value;
             // Wraps at 65535, one below the buffer length of 65536, so slot 65535 is never the
             // start of a read. The line above restarts polling at the top of the visible window
             // once a pass has covered it or the view has scrolled away, so only rows on screen
