@@ -24,8 +24,7 @@ namespace NetControls
 
             // format goes through string.Format, so literal braces must be doubled or a
             // FormatException is thrown.
-            stime = string.Format(format, args);
-            listitem.SubItems.Add(stime);
+            listitem.SubItems.Add(string.Format(format, args));
             listitem.ForeColor = color;
 
             // The check runs before the insert, so the list levels off at 1001 items.
