@@ -20,7 +20,7 @@ namespace NetControls
 		{
 			string dir;
 			string s;
-			string str="";
+			string strCaption="";
 			int width=0;
 			dir = GetConfigDirectory();
 			s = string.Format(@"{0}\ListCtrlConfig\{1}_{2}",dir,filename,section);
@@ -37,10 +37,10 @@ namespace NetControls
 				line = f.ReadLine();
 				if (line==null) break;
 
-				CommaBlockString str2;
-				str2 = new CommaBlockString();
-				str2.Set(line);
-				str2.GetString(ref str);
+				CommaBlockString fields;
+				fields = new CommaBlockString();
+				fields.Set(line);
+				fields.GetString(ref strCaption);
 		
 				for (int i=0;i<m_list.Columns.Count;i++)
 				{
@@ -48,9 +48,9 @@ namespace NetControls
 					ch = m_list.Columns[i];
 					// Saved lines are matched to columns by caption text, not position. A line
 					// naming no current column is skipped.
-					if (str==ch.Text)
+					if (strCaption==ch.Text)
 					{
-						str2.GetInt(ref width);
+						fields.GetInt(ref width);
 						if (width!=0)
 						{
 							// Out-of-range widths are clamped. For example, 1200 becomes 50 and 5
